@@ -29,7 +29,7 @@ namespace RpnCalc
 
         /// <summary>
         /// Iterates the secant method from the two start values until |f(c)| is within
-        /// precision; returns -9999.999 when maxSteps is reached.
+        /// precision; returns -9999.999 when maxSteps is reached without that.
         /// </summary>
         public static double SolveViaSecant(
         int maxSteps,
@@ -52,7 +52,7 @@ namespace RpnCalc
                 c = ComputeNextPoint(p0, p1, f);
                 i++;
             }
-            if (i >= maxSteps)
+            if (i >= maxSteps && Math.Abs(f(c)) > precision)
                 return -9999.9990234375;
             else
                 return c;

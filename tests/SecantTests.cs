@@ -9,6 +9,7 @@ namespace RpnCalc.Tests
         public void FindsTheSquareRootOfTwo()
         {
             Assert.Equal(Math.Sqrt(2), Secant.SolveViaSecant(100, 1e-12, 1, 2, x => x * x - 2), 9);
+            Assert.Equal(Math.Sqrt(2), Secant.SolveViaSecant(5, 1e-12, 1, 2, x => x * x - 2), 9);
         }
 
         [Fact]
