@@ -63,9 +63,9 @@ namespace RpnCalc
                 lastPop = (double)stack.Pop();
             return lastPop;
         }
-        public void Push(double o)
+        public void Push(double value)
         {
-            stack.Push(o);
+            stack.Push(value);
         }
     }
 }
