@@ -19,11 +19,10 @@ namespace RpnCalc
         /// <returns>next point</returns>
         private static double ComputeNextPoint(double p0, double p1, Function f)
         {
-            double a = f(p0), b = f(p1), c;
-            // With f(x) = x*x - 2, p0 = 1, p1 = 2: a = -1, b = 2, c = 2 - 2*1/3 ≈ 1.333. Equal a
+            double a = f(p0), b = f(p1);
+            // With f(x) = x*x - 2, p0 = 1, p1 = 2: a = -1, b = 2, next = 2 - 2*1/3 ≈ 1.333. Equal a
             // and b divide by zero, giving infinity or NaN rather than throwing.
-            c = p1 - b * (p1 - p0) / (b - a);
-            return c;
+            return p1 - b * (p1 - p0) / (b - a);
         }
         public delegate double Function(double x);
 
